@@ -1,0 +1,12 @@
+namespace LanveRia.Entities
+{
+    public enum Providers
+    {
+        EDM,
+        Calviza,
+        NES,
+        Uyumsoft,
+        UyumsoftSolvera,
+        Mysoft
+    }
+}
