@@ -1,0 +1,12 @@
+namespace LanveRia.Entities
+{
+    public enum InvoiceStatus
+    {
+        Success,
+        Waiting,
+        Error,
+        NotFound,
+        NotInteractable,
+        UnknownError
+    }
+}
