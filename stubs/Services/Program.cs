@@ -39,6 +39,8 @@ public static partial class StubServer
         app.MapPost("/calviza/auth", async (HttpRequest r) => Calviza(await ReadBody(r), CalvizaAuth));
         app.MapPost("/calviza/invoice", async (HttpRequest r) => Calviza(await ReadBody(r), CalvizaInvoice));
         app.MapPost("/calviza/archive", async (HttpRequest r) => Calviza(await ReadBody(r), CalvizaArchive));
+        MapUyumsoft(app);
+        MapMySoft(app);
         await app.StartAsync();
         return app;
     }

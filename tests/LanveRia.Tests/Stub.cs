@@ -29,6 +29,16 @@ namespace LanveRia.Tests
             AuthLink = BaseUrl + "/calviza/auth", EInvoiceLink = BaseUrl + "/calviza/invoice", EArchiveLink = BaseUrl + "/calviza/archive"
         };
 
+        public static IntegratorInfo Uyumsoft(string password = "Uy-2026!") => new IntegratorInfo
+        {
+            Provider = Providers.Uyumsoft, APIUsername = "bogazici.ws", APIPassword = password, EInvoiceLink = BaseUrl + "/uyumsoft"
+        };
+
+        public static IntegratorInfo MySoft(string password = "My-2026!") => new IntegratorInfo
+        {
+            Provider = Providers.Mysoft, APIUsername = "ilgaz.api", APIPassword = password, EInvoiceLink = BaseUrl
+        };
+
         public static InvoiceDownloaderUser User(params IntegratorInfo[] integrators) => new InvoiceDownloaderUser
         {
             CompanyShortName = "Deneme", IntegratorInfos = integrators.ToList()

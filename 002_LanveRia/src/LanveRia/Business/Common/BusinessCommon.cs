@@ -19,6 +19,8 @@ namespace LanveRia.Business.Common
         private static IBusinessIntegrator CreateIntegrator(IntegratorInfo integratorInfo) => integratorInfo.Provider switch
         {
             Providers.Calviza => new CalvizaIntegrator(integratorInfo),
+            Providers.Uyumsoft or Providers.UyumsoftSolvera => new UyumsoftIntegrator(integratorInfo),
+            Providers.Mysoft => new MySoftIntegrator(integratorInfo),
             _ => throw new NotSupportedException($"{integratorInfo.Provider} entegratörü desteklenmiyor.")
         };
 
