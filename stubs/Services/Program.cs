@@ -41,6 +41,7 @@ public static partial class StubServer
         app.MapPost("/calviza/archive", async (HttpRequest r) => Calviza(await ReadBody(r), CalvizaArchive));
         MapUyumsoft(app);
         MapMySoft(app);
+        MapManager(app);
         await app.StartAsync();
         return app;
     }

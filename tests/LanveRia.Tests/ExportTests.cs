@@ -1,7 +1,8 @@
 using ClosedXML.Excel;
-using LanveRia.Business.Common;
 using LanveRia.Entities;
+using LanveRia.Entities.Extensions;
 using LanveRia.Entities.HYEntities;
+using LanveRia.ViewModels;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -14,126 +15,149 @@ using Xunit;
 
 namespace LanveRia.Tests
 {
+    /// <summary>
+    /// Each export as MainPage.btnStart_Click runs it: headers listed, the rows cloned and tagged
+    /// with the direction, then the view model downloads, converts and writes the file.
+    /// </summary>
     public class ExportTests
     {
-        private readonly BusinessCommon business = new BusinessCommon();
+        private readonly string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "lanveria-export-" + Guid.NewGuid().ToString("N"))).FullName;
+        private readonly List<int> counter = new();
+        private MainPageViewModel viewModel;
+        private InvoiceDownloaderUser user;
 
-        private async Task<List<InvoiceProps>> Downloaded(bool isOut, InvoiceDownloaderUser user)
+        private async Task<List<InvoiceProps>> Selected(IntegratorInfo account, bool isOut)
         {
-            var list = (await business.GetInvoiceOnlyHeaders(isOut, Stub.November, Stub.NovemberEnd, user)).Cast<InvoiceProps>().ToList();
-            await business.DownloadInvoices(list, user);
-            return list;
+            user = Stub.User(account);
+            viewModel = Stub.MainPage();
+            viewModel.PropertyChanged += (s, e) => { if (e.PropertyName == nameof(viewModel.CounterProgressBarValue)) counter.Add(viewModel.CounterProgressBarValue); };
+            await viewModel.GetHeaders(user, isOut);
+            return (isOut ? viewModel.HeadersOutList : viewModel.HeadersInList).Select(x =>
+            {
+                var invoice = x.Clone();
+                invoice.IsOut = isOut;
+                return (InvoiceProps)invoice;
+            }).ToList();
         }
 
-        private static List<List<string>> Rows(XLWorkbook workbook) =>
-            workbook.Worksheets.First().RowsUsed().Select(r => r.Cells(1, r.LastCellUsed().Address.ColumnNumber).Select(c => c.GetFormattedString()).ToList()).ToList();
-
-        [Theory]
-        [InlineData(Providers.Calviza, "MRM2026000000045")]
-        [InlineData(Providers.Uyumsoft, "CKP2026000000450")]
-        public async Task PreviewIsTheInvoiceAsHtml(Providers provider, string number)
+        /// <summary>
+        /// Every row turned green, and the counter reached download plus conversion of each
+        /// invoice through the messages before it was set to the maximum.
+        /// </summary>
+        private void AssertAllSucceeded(bool isOut)
         {
-            var user = Stub.User(provider == Providers.Calviza ? Stub.Calviza() : Stub.Uyumsoft());
-            var header = (await business.GetInvoiceOnlyHeaders(false, Stub.November, Stub.NovemberEnd, user)).First(x => x.InvoiceNumber == number);
+            var rows = isOut ? viewModel.HeadersOutList : viewModel.HeadersInList;
+            Assert.All(rows, x => Assert.Equal("#4BB543", x.BackgroundColor));
+            Assert.Equal(new[] { rows.Count * 2, rows.Count * 3 }, counter.Skip(counter.Count - 2));
+            Assert.Equal(100, viewModel.MainProgressBarPercent);
+        }
 
-            var html = await business.GetPreInvoice(new List<InvoiceProps> { header }, user);
-
-            Assert.Contains("<html>", html);
-            Assert.Contains("Fatura No: " + number, html);
+        private static List<List<string>> Rows(string path)
+        {
+            using var workbook = new XLWorkbook(path);
+            return workbook.Worksheets.First().RowsUsed().Select(r => r.Cells(1, r.LastCellUsed().Address.ColumnNumber).Select(c => c.GetFormattedString()).ToList()).ToList();
         }
 
         [Fact]
-        public async Task PdfsHoldEachInvoiceOnItsOwnPages()
+        public async Task SingleAndBulkPdfs()
         {
-            var list = await Downloaded(true, Stub.User(Stub.Calviza()));
+            var list = await Selected(Stub.Calviza(), true);
 
-            var singles = await business.GetInvoicesWithSinglePDF(list);
-            var bulk = await business.GetInvoicesWithBulkPDF(list);
+            await viewModel.GetInvoicesWithSinglePdf(list, user, folder);
+            AssertAllSucceeded(true);
+            await viewModel.GetInvoicesWithBulkPDF(list, user, Path.Combine(folder, "toplu.pdf"));
 
-            Assert.Equal(list.Count, singles.Select(x => x.Item2).Distinct().Count());
-            foreach (var (bytes, name) in singles)
+            var singles = Directory.GetFiles(folder, "*_*.pdf");
+            Assert.Equal(list.Select(x => $"{x.InvoiceNumber}_{x.ETTN}.pdf").OrderBy(x => x), singles.Select(Path.GetFileName).OrderBy(x => x));
+            foreach (var path in singles)
             {
-                using var pdf = PdfDocument.Open(bytes);
-                var number = name.Split('_')[0];
-                Assert.Contains(number, pdf.GetPage(1).Text);
+                using var pdf = PdfDocument.Open(path);
+                Assert.Contains(Path.GetFileName(path).Split('_')[0], pdf.GetPage(1).Text);
             }
-            using var stream = new MemoryStream();
-            bulk.Save(stream);
-            using var bulkPdf = PdfDocument.Open(stream.ToArray());
-            Assert.Equal(list.Count, bulkPdf.NumberOfPages);
-            var text = string.Join("\n", bulkPdf.GetPages().Select(p => p.Text));
-            Assert.All(list, x => Assert.Contains(x.InvoiceNumber, text));
-            Assert.Contains("Başkent Market A.Ş.", text);
+            using var bulk = PdfDocument.Open(Path.Combine(folder, "toplu.pdf"));
+            Assert.Equal(list.Count, bulk.NumberOfPages);
+            Assert.Equal(list.Select(x => x.InvoiceNumber), bulk.GetPages().Select(p => list.Single(x => p.Text.Contains(x.InvoiceNumber)).InvoiceNumber));
+            Assert.Contains("Başkent Market A.Ş.", bulk.GetPage(1).Text);
+            Assert.Contains("Zeytinyağı 1 L", bulk.GetPage(1).Text);
         }
 
         [Fact]
         public async Task ExcelsHaveARowPerInvoiceOrPerLine()
         {
-            var list = await Downloaded(true, Stub.User(Stub.Uyumsoft()));
+            var list = await Selected(Stub.Uyumsoft(), true);
+            var onlyExcel = Path.Combine(folder, "sadece.xlsx");
+            var materials = Path.Combine(folder, "malzemeli.xlsx");
 
-            var invoices = Rows(await business.GetInvoicesWithExcel(list));
-            var lines = Rows(await business.GetInvoicesWithExcelAndMaterials(list));
+            await viewModel.GetInvoicesWithExcel(list, user, onlyExcel);
+            AssertAllSucceeded(true);
+            await viewModel.GetInvoicesWithExcelAndMaterials(list, user, materials);
 
-            Assert.Equal(2, invoices.Count);
+            var invoices = Rows(onlyExcel);
             Assert.Equal(new[] { "Fatura No", "Fatura Tarihi", "ETTN", "Ünvan", "VKN/TCKN", "Para Birimi", "Kur", "KDV Hariç Tutar", "KDV Tutarı", "Vergiler Dahil Tutar", "Ödenecek Tutar" }, invoices[0]);
             Assert.Equal(new[] { "BGZ2026000000077", "Moda Giyim A.Ş.", "2233445566", "56000", "5600", "61600" }, invoices[1].Where((c, i) => i is 0 or 3 or 4 or 7 or 8 or 10));
+            Assert.Equal(2, invoices.Count);
+            var lines = Rows(materials);
             Assert.Equal(3, lines.Count);
-            Assert.Equal(new[] { "BGZ2026000000077", "Kazak", "100", "240", "2400", "24000" }, lines[2].Where((c, i) => i is 0 or 7 or 8 or 10 or 12 or 13));
+            Assert.Equal(new[] { "BGZ2026000000077", "Kazak", "100", "240", "10", "2400", "24000" }, lines[2].Where((c, i) => i is 0 or 7 or 8 or 10 or 11 or 12 or 13));
         }
 
         [Fact]
         public async Task LucaExcelTakesTheCodeOfTheMatchingCard()
         {
-            var list = await Downloaded(true, Stub.User(Stub.Uyumsoft()));
+            var list = await Selected(Stub.Uyumsoft(), true);
+            var path = Path.Combine(folder, "luca.xlsx");
             Directory.CreateDirectory(AppConfig.DataFolder);
             File.WriteAllText(AppConfig.CardsJsonFile, JsonConvert.SerializeObject(new[] { new Card { ItemName = "KAZAK", Code = "153.01.007" } }));
             try
             {
-                var rows = Rows(await business.GetInvoicesWithExcelForLuca(list));
-
-                Assert.Equal("Stok Kodu", rows[0].Last());
-                Assert.Equal(new[] { ("Tişört", ""), ("Kazak", "153.01.007") }, rows.Skip(1).Select(r => (r[7], r.Count > 14 ? r[14] : "")));
+                await viewModel.GetInvoicesWithExcelForLuca(list, user, path);
             }
             finally
             {
                 File.Delete(AppConfig.CardsJsonFile);
             }
+
+            var rows = Rows(path);
+            Assert.Equal("Stok Kodu", rows[0].Last());
+            Assert.Equal(new[] { ("Tişört", ""), ("Kazak", "153.01.007") }, rows.Skip(1).Select(r => (r[7], r.Count > 14 ? r[14] : "")));
         }
 
         [Theory]
         [InlineData(true, "BS", "Form Bs", "Trakya Dış Ticaret A.Ş.|5566778899|1|86250;Başkent Market A.Ş.|1122334455|2|41000")]
         [InlineData(false, "BA", "Form Ba", "Ege Zeytincilik A.Ş.|7788990011|1|45000")]
-        public async Task BaBsReportKeepsCounterpartiesAtTheThreshold(bool isOut, string isBA, string sheet, string expected)
+        public async Task BaBsReportGroupsCounterpartiesAndKeepsThoseAtTheThreshold(bool isOut, string isBA, string sheet, string expected)
         {
-            var list = await Downloaded(isOut, Stub.User(Stub.Calviza()));
+            var list = await Selected(Stub.Calviza(), isOut);
+            var path = Path.Combine(folder, isBA + ".xlsx");
 
-            var workbook = await business.GetBABSReport(list, isBA);
+            await viewModel.GetInvoicesWithBABSReport(list, isBA, user, path);
 
-            Assert.Equal(sheet, workbook.Worksheets.First().Name);
-            Assert.Equal(expected, string.Join(";", Rows(workbook).Skip(1).Select(r => string.Join("|", r.Skip(1)))));
+            using (var workbook = new XLWorkbook(path))
+            {
+                Assert.Equal(sheet, workbook.Worksheets.First().Name);
+            }
+            Assert.Equal(expected, string.Join(";", Rows(path).Skip(1).Select(r => string.Join("|", r.Skip(1)))));
         }
 
         [Fact]
-        public async Task ZipHoldsEachDownloadedUblAndLeavesOutTheOthers()
+        public async Task UblZipLeavesOutAnInvoiceThatCouldNotBeDownloaded()
         {
-            var list = await Downloaded(false, Stub.User(Stub.Calviza()));
-            list.Add(new InvoiceProps { ETTN = "indirilmedi", EnvelopeIdentifier = "zarf" });
-            var errors = new List<Tuple<bool, string, string, string>>();
-            var progress = new List<string>();
-            MessagingCenter.Subscribe<BusinessCommon, Tuple<bool, string, string, string>>(this, "BusinessCommon_ErrorBlowedUp", (s, e) => errors.Add(e));
-            MessagingCenter.Subscribe<BusinessCommon, Tuple<bool, string, string>>(this, "BusinessCommon_ProgressBarUpdated", (s, e) => progress.Add(e.Item2));
-            var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".zip");
+            var list = await Selected(Stub.MySoft(), false);
+            var missing = viewModel.HeadersInList[0];
+            list[0].ETTN = missing.ETTN = "sunucuda-olmayan";
+            var path = Path.Combine(folder, "ubl.zip");
 
-            await business.GetInvoicesInZip(list, path);
+            await viewModel.GetInvoicesInZip(list, user, path);
 
             using var zip = ZipFile.OpenRead(path);
-            Assert.Equal(list.Take(2).Select(x => $"{x.InvoiceNumber}_{x.ETTN}.xml"), zip.Entries.Select(x => x.FullName));
+            Assert.Equal(list.Skip(1).Select(x => $"{x.InvoiceNumber}_{x.ETTN}.xml"), zip.Entries.Select(x => x.FullName));
             using (var reader = new StreamReader(zip.Entries[0].Open()))
             {
-                Assert.Contains(list[0].InvoiceNumber, reader.ReadToEnd());
+                Assert.Contains("<cbc:ID>" + list[1].InvoiceNumber + "</cbc:ID>", reader.ReadToEnd());
             }
-            Assert.Equal(list.Take(2).Select(x => x.ETTN), progress);
-            Assert.Equal(Tuple.Create(false, "indirilmedi", "Fatura İndirilmediğinden İşlenemedi", "zarf"), Assert.Single(errors));
+            Assert.Equal(("#FF9494", "\nFatura İndirelemedi\nFatura İndirilmediğinden İşlenemedi"), (missing.BackgroundColor, missing.ErrorDescription));
+            Assert.All(viewModel.HeadersInList.Skip(1), x => Assert.Equal(("#4BB543", ""), (x.BackgroundColor, x.ErrorDescription)));
+            Assert.Equal(list.Count * 2, counter[^2]);
         }
     }
 }

@@ -1,7 +1,13 @@
 using LanveRia.Entities;
+using LanveRia.ViewModels;
 using System;
+using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -9,18 +15,42 @@ using Xunit;
 namespace LanveRia.Tests
 {
     /// <summary>
-    /// Starts the stand-in services once for all tests and points the program's data folder at a
-    /// temporary one.
+    /// Starts the stand-in services and an FTP server (Debian's pyftpdlib, on port 21 of this
+    /// machine) once for all tests, and points the program's settings at them and at a temporary
+    /// data folder.
     /// </summary>
     public static class Stub
     {
         public static readonly string BaseUrl;
+        public static readonly string FtpFolder = Path.Combine(Path.GetTempPath(), "lanveria-ftp-" + Guid.NewGuid().ToString("N"));
 
         static Stub()
         {
             var app = StubServices.StubServer.StartAsync("https://127.0.0.1:0").GetAwaiter().GetResult();
             BaseUrl = app.Urls.First().Replace("127.0.0.1", "localhost");
             AppConfig.DataFolder = Path.Combine(Path.GetTempPath(), "lanveria-tests-" + Guid.NewGuid().ToString("N"));
+            AppConfig.LoginApiLink = BaseUrl + "/api/";
+            AppConfig.ProviderLinks[Providers.Calviza] = new[] { BaseUrl + "/calviza/auth", BaseUrl + "/calviza/invoice", BaseUrl + "/calviza/archive" };
+            AppConfig.ProviderLinks[Providers.Mysoft] = new[] { null, BaseUrl, null };
+
+            Directory.CreateDirectory(Path.Combine(FtpFolder, "LanveRia"));
+            AppConfig.FTPSettings = new FTPSettings { FTPHost = "localhost", FTPCredits = new NetworkCredential("lanveria", "guncelleme"), FTPFolderName = "LanveRia" };
+            var ftp = Process.Start(new ProcessStartInfo("/usr/bin/python3", $"-m pyftpdlib -i 127.0.0.1 -p 21 -u lanveria -P guncelleme -d {FtpFolder}") { RedirectStandardError = true });
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => ftp.Kill();
+            for (var i = 0; i < 50 && !FtpIsUp(); i++) Thread.Sleep(100);
+        }
+
+        private static bool FtpIsUp()
+        {
+            try
+            {
+                using var client = new TcpClient("127.0.0.1", 21);
+                return true;
+            }
+            catch (SocketException)
+            {
+                return false;
+            }
         }
 
         public static IntegratorInfo Calviza(string password = "Cv-2026!") => new IntegratorInfo
@@ -39,12 +69,25 @@ namespace LanveRia.Tests
             Provider = Providers.Mysoft, APIUsername = "ilgaz.api", APIPassword = password, EInvoiceLink = BaseUrl
         };
 
+        public static IntegratorInfo Account(Providers provider, string password) => provider switch
+        {
+            Providers.Calviza => Calviza(password ?? "Cv-2026!"),
+            Providers.Uyumsoft => Uyumsoft(password ?? "Uy-2026!"),
+            _ => MySoft(password ?? "My-2026!")
+        };
+
         public static InvoiceDownloaderUser User(params IntegratorInfo[] integrators) => new InvoiceDownloaderUser
         {
             CompanyShortName = "Deneme", IntegratorInfos = integrators.ToList()
         };
 
-        public static readonly DateTime November = new DateTime(2026, 11, 1);
-        public static readonly DateTime NovemberEnd = new DateTime(2026, 11, 30, 23, 59, 59);
+        /// <summary>
+        /// The main window's view model with November 2026 as its date range.
+        /// </summary>
+        public static MainPageViewModel MainPage(List<InvoiceDownloaderUser> users = null) => new MainPageViewModel(users ?? new List<InvoiceDownloaderUser>())
+        {
+            DateTimeStart = new DateTime(2026, 11, 1),
+            DateTimeEnd = new DateTime(2026, 11, 30)
+        };
     }
 }

@@ -11,11 +11,10 @@ namespace LanveRia.Services
     public class LoginService
     {
         private HttpClient client;
-        private const string link = "https://invoice.vendor.example/api/";
         public LoginService()
         {
             client = new HttpClient();
-            client.BaseAddress = new Uri(link);
+            client.BaseAddress = new Uri(AppConfig.LoginApiLink);
         }
 
         public async Task<List<InvoiceDownloaderUser>> LoginAsync(string username,string pass)

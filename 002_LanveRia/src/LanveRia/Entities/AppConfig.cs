@@ -1,5 +1,6 @@
 using Newtonsoft.Json.Linq;
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 
@@ -35,6 +36,17 @@ namespace LanveRia.Entities
 
         public static string AppExe { get; set; } = Get(nameof(AppExe), Path.Combine(AppContext.BaseDirectory, "LanveRia.exe"));
         public static string UpdaterExe { get; set; } = Get(nameof(UpdaterExe), Path.Combine(AppContext.BaseDirectory, "LanveRiaUpdater.exe"));
+
+        /// <summary>
+        /// The links given to a user added in settings, per provider: auth, e-invoice, e-archive.
+        /// </summary>
+        public static Dictionary<Providers, string[]> ProviderLinks { get; set; } = settings["ProviderLinks"]?.ToObject<Dictionary<Providers, string[]>>() ?? new Dictionary<Providers, string[]>
+        {
+            [Providers.Calviza] = new[] { "https://efatura.calviza.com.tr/AuthenticationWS", "https://efatura.calviza.com.tr:2443/EFaturaOIB", "https://efatura.calviza.com.tr/EIArchiveWS/EFaturaArchive" },
+            [Providers.Uyumsoft] = new[] { null, "https://efatura.uyumsoft.com.tr/Services/Integration", null },
+            [Providers.UyumsoftSolvera] = new[] { null, "https://efatura-solvera.uyumsoft.com.tr/Services/Integration", null },
+            [Providers.Mysoft] = new[] { null, "https://edocumentapi.mysoft.com.tr", null }
+        };
 
         public static string DataFolder { get; set; } = Get(nameof(DataFolder), Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "LanveRia"));
         public static string UsersJsonFile => Path.Combine(DataFolder, "users.json");
