@@ -356,7 +356,7 @@ namespace LanveRia.Views
                                             x.EnumStatus == InvoiceStatus.NotInteractable);
                         await Task.Run(async () =>
                         {
-                            await viewModel.GetInvoicesWithBABSReport(list, IsOut ? "BA" : "BS",
+                            await viewModel.GetInvoicesWithBABSReport(list, IsOut ? "BS" : "BA",
                                 UserSettings.SelectedUser, Path.Combine(selectedDir, filename));
                         });
                         break;
