@@ -158,6 +158,7 @@ namespace LanveRia.Tests
             Assert.Equal(("#FF9494", "\nFatura İndirelemedi\nFatura İndirilmediğinden İşlenemedi"), (missing.BackgroundColor, missing.ErrorDescription));
             Assert.All(viewModel.HeadersInList.Skip(1), x => Assert.Equal(("#4BB543", ""), (x.BackgroundColor, x.ErrorDescription)));
             Assert.Equal(list.Count * 2, counter[^2]);
+            Assert.Contains("Fatura bulunamadı.", File.ReadAllText(AppConfig.LogFile));
         }
     }
 }

@@ -34,6 +34,19 @@ namespace LanveRia.Tests
         }
 
         [Fact]
+        public async Task RememberedSettingsSurviveTheMigration()
+        {
+            var config = await UserConfig.Get();
+            (config.Username, config.Password, config.LastUsedExportType) = ("muhasebe", "Muhasebe.2026", 5);
+            await UserConfig.Set(config, false);
+
+            await new MigrationManager().CheckMigrations();
+
+            var restored = await UserConfig.Get();
+            Assert.Equal(("muhasebe", "Muhasebe.2026", 5), (restored.Username, restored.Password, restored.LastUsedExportType));
+        }
+
+        [Fact]
         public async Task LoginReturnsTheManagersCompanies()
         {
             var users = await new LoginPageViewModel().Login("muhasebe", "Muhasebe.2026");

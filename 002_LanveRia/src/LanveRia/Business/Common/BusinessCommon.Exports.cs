@@ -1,5 +1,5 @@
 using ClosedXML.Excel;
-using LanveRia.Core.CalvizaControllers;
+using LanveRia.Business.Concrete;
 using LanveRia.Entities;
 using LanveRia.Entities.HYEntities;
 using Newtonsoft.Json;
@@ -12,7 +12,6 @@ using System.Globalization;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
-using System.Text;
 using System.Threading.Tasks;
 
 namespace LanveRia.Business.Common
@@ -60,10 +59,7 @@ namespace LanveRia.Business.Common
             var invoice = list.First();
             if (invoice.Provider == Providers.Calviza && !invoice.IsEArchive)
             {
-                var integratorInfo = user.IntegratorInfos.First(x => x.Provider == Providers.Calviza);
-                await new IziAuthController(integratorInfo).Login();
-                var response = await new IziInvoiceController(integratorInfo).GetPreInvoice("HTML", invoice.ETTN, invoice.IsOut ? "OUT" : "IN");
-                return Encoding.UTF8.GetString(Unzip(response.GetInvoiceWithTypeResponse.INVOICE.First().CONTENT));
+                return await new CalvizaIntegrator(user.IntegratorInfos.First(x => x.Provider == Providers.Calviza)).GetPreInvoice(invoice);
             }
             await DownloadInvoices(list, user);
             return UblInvoice.Parse(invoice.UBL).ToHtml();

@@ -5,6 +5,7 @@ using LanveRia.Entities;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text;
 using System.Threading.Tasks;
 
 namespace LanveRia.Business.Concrete
@@ -81,6 +82,16 @@ namespace LanveRia.Business.Concrete
             "FAILED" => InvoiceStatus.Error,
             _ => InvoiceStatus.UnknownError
         };
+
+        /// <summary>
+        /// The e-invoice as the server renders it in HTML.
+        /// </summary>
+        public async Task<string> GetPreInvoice(InvoiceProps invoice)
+        {
+            await Login();
+            var response = await new IziInvoiceController(integratorInfo).GetPreInvoice("HTML", invoice.ETTN, invoice.IsOut ? "OUT" : "IN");
+            return Encoding.UTF8.GetString(BusinessCommon.Unzip(response.GetInvoiceWithTypeResponse.INVOICE.First().CONTENT));
+        }
 
         public async Task<byte[]> DownloadInvoice(InvoiceProps invoice)
         {
