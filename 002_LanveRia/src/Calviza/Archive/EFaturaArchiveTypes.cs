@@ -995,11 +995,7 @@ namespace Calviza.Archive {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.i2i.com/ei/entity")]
     public class INVOICEHEADER {
         
-        private string sENDERField;
-        
         private string rECEIVERField;
-        
-        private string sUPPLIERField;
         
         private string cUSTOMERField;
         
@@ -1014,16 +1010,6 @@ namespace Calviza.Archive {
         private string sTATUS_DESCRIPTIONField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
-        public string SENDER {
-            get {
-                return this.sENDERField;
-            }
-            set {
-                this.sENDERField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
         public string RECEIVER {
             get {
                 return this.rECEIVERField;
@@ -1033,17 +1019,7 @@ namespace Calviza.Archive {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
-        public string SUPPLIER {
-            get {
-                return this.sUPPLIERField;
-            }
-            set {
-                this.sUPPLIERField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
         public string CUSTOMER {
             get {
                 return this.cUSTOMERField;
@@ -1053,7 +1029,7 @@ namespace Calviza.Archive {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
         public System.DateTime ISSUE_DATE {
             get {
                 return this.iSSUE_DATEField;
@@ -1063,7 +1039,7 @@ namespace Calviza.Archive {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
         public AMOUNT PAYABLE_AMOUNT {
             get {
                 return this.pAYABLE_AMOUNTField;
@@ -1073,7 +1049,7 @@ namespace Calviza.Archive {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
         public AMOUNT TAX_EXCLUSIVE_AMOUNT {
             get {
                 return this.tAX_EXCLUSIVE_AMOUNTField;
@@ -1083,7 +1059,7 @@ namespace Calviza.Archive {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
         public string STATUS {
             get {
                 return this.sTATUSField;
@@ -1093,7 +1069,7 @@ namespace Calviza.Archive {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
         public string STATUS_DESCRIPTION {
             get {
                 return this.sTATUS_DESCRIPTIONField;

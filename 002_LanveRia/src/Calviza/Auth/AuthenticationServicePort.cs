@@ -446,21 +446,8 @@ namespace Calviza.Auth {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.i2i.com/ei/wsdl")]
     public class CheckUserResponse {
-        
-        private GIBUSER[] uSERField;
-        
-        [System.Xml.Serialization.XmlElementAttribute("USER", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
-        public GIBUSER[] USER {
-            get {
-                return this.uSERField;
-            }
-            set {
-                this.uSERField = value;
-            }
-        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
@@ -470,10 +457,6 @@ namespace Calviza.Auth {
         
         private string iDENTIFIERField;
         
-        private string aLIASField;
-        
-        private string tITLEField;
-        
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
         public string IDENTIFIER {
             get {
@@ -481,26 +464,6 @@ namespace Calviza.Auth {
             }
             set {
                 this.iDENTIFIERField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
-        public string ALIAS {
-            get {
-                return this.aLIASField;
-            }
-            set {
-                this.aLIASField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
-        public string TITLE {
-            get {
-                return this.tITLEField;
-            }
-            set {
-                this.tITLEField = value;
             }
         }
     }
