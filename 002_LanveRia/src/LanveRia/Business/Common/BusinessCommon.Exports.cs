@@ -110,21 +110,26 @@ namespace LanveRia.Business.Common
                 graphics = XGraphics.FromPdfPage(page);
                 y = 40;
             }
-            void Text(string text, double x, XFont textFont, double width = 0)
+            // With a right edge the text ends there; otherwise it starts at x.
+            void Text(string text, double x, XFont textFont, double rightEdge = 0)
             {
-                if (width > 0)
-                    graphics.DrawString(text ?? "", textFont, XBrushes.Black, new XRect(x, y, width, 12), XStringFormats.TopRight);
-                else
-                    graphics.DrawString(text ?? "", textFont, XBrushes.Black, x, y, XStringFormats.TopLeft);
+                text ??= "";
+                var left = rightEdge > 0 ? rightEdge - graphics.MeasureString(text, textFont).Width : x;
+                graphics.DrawString(text, textFont, XBrushes.Black, left, y, XStringFormats.TopLeft);
             }
             void Row(XFont rowFont, params string[] cells)
             {
                 if (y > 790) NewPage();
-                double[] columns = { 40, 65, 250, 300, 335, 400, 440, 500 };
-                for (var i = 0; i < cells.Length; i++)
-                {
-                    if (i < 2) Text(cells[i], columns[i], rowFont); else Text(cells[i], columns[i - 1] + 5, rowFont, (i == cells.Length - 1 ? 555 : columns[i]) - columns[i - 1] - 5);
-                }
+                var item = cells[1] ?? "";
+                while (item.Length > 1 && graphics.MeasureString(item, rowFont).Width > 180) item = item[..^1];
+                Text(cells[0], 40, rowFont);
+                Text(item, 62, rowFont);
+                Text(cells[2], 0, rowFont, 280);
+                Text(cells[3], 290, rowFont);
+                Text(cells[4], 0, rowFont, 385);
+                Text(cells[5], 0, rowFont, 425);
+                Text(cells[6], 0, rowFont, 490);
+                Text(cells[7], 0, rowFont, 555);
                 y += 14;
             }
 
@@ -159,8 +164,8 @@ namespace LanveRia.Business.Common
             foreach (var total in totals)
             {
                 if (y > 790) NewPage();
-                Text(total.Item1, 250, bold, 200);
-                Text($"{Amount(total.Item2)} {ubl.Currency}", 455, font, 100);
+                Text(total.Item1, 0, bold, 450);
+                Text($"{Amount(total.Item2)} {ubl.Currency}", 0, font, 555);
                 y += 14;
             }
             graphics.Dispose();
