@@ -36,6 +36,7 @@ namespace LanveRia.Tests
             Directory.CreateDirectory(Path.Combine(FtpFolder, "LanveRia"));
             AppConfig.FTPSettings = new FTPSettings { FTPHost = "localhost", FTPCredits = new NetworkCredential("lanveria", "guncelleme"), FTPFolderName = "LanveRia" };
             var ftp = Process.Start(new ProcessStartInfo("/usr/bin/python3", $"-m pyftpdlib -i 127.0.0.1 -p 21 -u lanveria -P guncelleme -d {FtpFolder}") { RedirectStandardError = true });
+            ftp.BeginErrorReadLine();
             AppDomain.CurrentDomain.ProcessExit += (s, e) => ftp.Kill();
             for (var i = 0; i < 50 && !FtpIsUp(); i++) Thread.Sleep(100);
         }
