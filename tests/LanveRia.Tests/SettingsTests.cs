@@ -20,13 +20,28 @@ namespace LanveRia.Tests
             var settings = new SettingsPageViewModel();
             try
             {
-                await settings.AddUser("ilgaz.api", "My-2026!", Providers.Mysoft);
+                await settings.AddUser("bogazici.ws", "Uy-2026!", Providers.UyumsoftSolvera);
 
                 var user = mainPage.UserList.Last();
-                Assert.Equal("ilgaz.api", user.CompanyShortName);
-                Assert.Equal("ilgaz.api", JsonConvert.DeserializeObject<List<InvoiceDownloaderUser>>(File.ReadAllText(AppConfig.UsersJsonFile)).Single().IntegratorInfos[0].APIUsername);
+                Assert.Equal("bogazici.ws", user.CompanyShortName);
+                Assert.Equal("bogazici.ws", JsonConvert.DeserializeObject<List<InvoiceDownloaderUser>>(File.ReadAllText(AppConfig.UsersJsonFile)).Single().IntegratorInfos[0].APIUsername);
                 await mainPage.GetHeaders(user, true);
-                Assert.Equal("ILG2026000000530", Assert.Single(mainPage.HeadersOutList).InvoiceNumber);
+                Assert.Equal("BGZ2026000000077", Assert.Single(mainPage.HeadersOutList).InvoiceNumber);
+            }
+            finally
+            {
+                File.Delete(AppConfig.UsersJsonFile);
+            }
+        }
+
+        [Fact]
+        public async Task AProviderLeftOutOfTheSettingsKeepsItsDefaultLinks()
+        {
+            try
+            {
+                await new SettingsPageViewModel().AddUser("bogazici.ws", "Uy-2026!", Providers.Uyumsoft);
+
+                Assert.Equal("https://efatura.uyumsoft.com.tr/Services/Integration", JsonConvert.DeserializeObject<List<InvoiceDownloaderUser>>(File.ReadAllText(AppConfig.UsersJsonFile)).Single().IntegratorInfos[0].EInvoiceLink);
             }
             finally
             {

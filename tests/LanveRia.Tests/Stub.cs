@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using Xunit;
@@ -15,9 +14,9 @@ using Xunit;
 namespace LanveRia.Tests
 {
     /// <summary>
-    /// Starts the stand-in services and an FTP server (Debian's pyftpdlib, on port 21 of this
-    /// machine) once for all tests, and points the program's settings at them and at a temporary
-    /// data folder.
+    /// Starts the stand-in services as the README does and an FTP server (Debian's pyftpdlib, on
+    /// port 21 of this machine) once for all tests; appsettings.json (the README's settings less
+    /// Uyumsoft's links) points the program at them, and the data folder is a temporary one.
     /// </summary>
     public static class Stub
     {
@@ -26,15 +25,10 @@ namespace LanveRia.Tests
 
         static Stub()
         {
-            var app = StubServices.StubServer.StartAsync("https://127.0.0.1:0").GetAwaiter().GetResult();
-            BaseUrl = app.Urls.First().Replace("127.0.0.1", "localhost");
+            BaseUrl = StubServices.StubServer.StartAsync("https://localhost:5443").GetAwaiter().GetResult().Urls.First();
             AppConfig.DataFolder = Path.Combine(Path.GetTempPath(), "lanveria-tests-" + Guid.NewGuid().ToString("N"));
-            AppConfig.LoginApiLink = BaseUrl + "/api/";
-            AppConfig.ProviderLinks[Providers.Calviza] = new[] { BaseUrl + "/calviza/auth", BaseUrl + "/calviza/invoice", BaseUrl + "/calviza/archive" };
-            AppConfig.ProviderLinks[Providers.Mysoft] = new[] { null, BaseUrl, null };
 
             Directory.CreateDirectory(Path.Combine(FtpFolder, "LanveRia"));
-            AppConfig.FTPSettings = new FTPSettings { FTPHost = "localhost", FTPCredits = new NetworkCredential("lanveria", "guncelleme"), FTPFolderName = "LanveRia" };
             var ftp = Process.Start(new ProcessStartInfo("/usr/bin/python3", $"-m pyftpdlib -i 127.0.0.1 -p 21 -u lanveria -P guncelleme -d {FtpFolder}") { RedirectStandardError = true });
             ftp.BeginErrorReadLine();
             AppDomain.CurrentDomain.ProcessExit += (s, e) => ftp.Kill();

@@ -39,14 +39,23 @@ namespace LanveRia.Entities
 
         /// <summary>
         /// The links given to a user added in settings, per provider: auth, e-invoice, e-archive.
+        /// A provider left out of the settings keeps these defaults.
         /// </summary>
-        public static Dictionary<Providers, string[]> ProviderLinks { get; set; } = settings["ProviderLinks"]?.ToObject<Dictionary<Providers, string[]>>() ?? new Dictionary<Providers, string[]>
+        public static Dictionary<Providers, string[]> ProviderLinks { get; set; } = new Dictionary<Providers, string[]>
         {
             [Providers.Calviza] = new[] { "https://efatura.calviza.com.tr/AuthenticationWS", "https://efatura.calviza.com.tr:2443/EFaturaOIB", "https://efatura.calviza.com.tr/EIArchiveWS/EFaturaArchive" },
             [Providers.Uyumsoft] = new[] { null, "https://efatura.uyumsoft.com.tr/Services/Integration", null },
             [Providers.UyumsoftSolvera] = new[] { null, "https://efatura-solvera.uyumsoft.com.tr/Services/Integration", null },
             [Providers.Mysoft] = new[] { null, "https://edocumentapi.mysoft.com.tr", null }
         };
+
+        static AppConfig()
+        {
+            foreach (var links in settings["ProviderLinks"]?.ToObject<Dictionary<Providers, string[]>>() ?? new Dictionary<Providers, string[]>())
+            {
+                ProviderLinks[links.Key] = links.Value;
+            }
+        }
 
         public static string DataFolder { get; set; } = Get(nameof(DataFolder), Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "LanveRia"));
         public static string UsersJsonFile => Path.Combine(DataFolder, "users.json");
