@@ -86,6 +86,11 @@ namespace LanveRia.Tests
             Assert.Equal("güncelleyici 2", File.ReadAllText(AppConfig.UpdaterExe));
 
             Assert.False(await new LoginPageViewModel().CheckUpdate());
+
+            // The same size, but an hour older than the server's copy: the program has changed.
+            File.SetLastWriteTimeUtc(Path.Combine(served, "LanveRia.exe"), new DateTime(2026, 12, 1, 9, 0, 0));
+            File.SetLastWriteTimeUtc(AppConfig.AppExe, new DateTime(2026, 12, 1, 8, 0, 0));
+            Assert.True(await new LoginPageViewModel().CheckUpdate());
         }
     }
 }

@@ -31,10 +31,10 @@ namespace LanveRia.Services
             }
             catch (Exception ex)
             {
-                // Only a host-name lookup failure is reported as a connection problem; any other
-                // error, including a server error status or a response that is not a JSON user
-                // list, is reported as a credentials problem.
-                if (ex.Message.Contains("No such host is known"))
+                // A request that got no answer (no host, no connection, a time-out) is reported as a
+                // connection problem; any other error, including a server error status or a
+                // response that is not a JSON user list, is reported as a credentials problem.
+                if (ex is HttpRequestException || ex is TaskCanceledException || ex.Message.Contains("No such host is known"))
                 {
                     throw new Exception("İnternet Bağlantınızı Kontrol Ediniz");
                 }

@@ -68,13 +68,13 @@ namespace LanveRia.ViewModels
                 FileInfo mainFileInfo = new FileInfo(AppConfig.AppExe);
                 FileInfo updaterFileInfo = new FileInfo(AppConfig.UpdaterExe);
 
-                if (!(File.Exists(AppConfig.UpdaterExe) && updaterFileInfo.Length == updaterFileOnFTP.Size) || (updaterFileInfo.LastWriteTimeUtc - updaterFileOnFTP.Modified).Seconds != 0)
+                if (!(File.Exists(AppConfig.UpdaterExe) && updaterFileInfo.Length == updaterFileOnFTP.Size) || (int)(updaterFileInfo.LastWriteTimeUtc - updaterFileOnFTP.Modified).TotalSeconds != 0)
                 {
                     needUpdate = true;
                     await client.DownloadFile(AppConfig.UpdaterExe, AppConfig.FTPSettings.FTPFolderName + "/" + Path.GetFileName(AppConfig.UpdaterExe), FtpLocalExists.Overwrite);
                     File.SetLastWriteTimeUtc(AppConfig.UpdaterExe, updaterFileOnFTP.Modified.ToUniversalTime());
                 }
-                if (!(File.Exists(AppConfig.AppExe) && mainFileInfo.Length == mainFileOnFTP.Size) || (mainFileInfo.LastWriteTimeUtc - mainFileOnFTP.Modified).Seconds != 0)
+                if (!(File.Exists(AppConfig.AppExe) && mainFileInfo.Length == mainFileOnFTP.Size) || (int)(mainFileInfo.LastWriteTimeUtc - mainFileOnFTP.Modified).TotalSeconds != 0)
                 {
                     needUpdate = true;
                 }

@@ -161,6 +161,9 @@ namespace LanveRia.Views
 
                 await viewModel.AddUser(txtApiUsername.Text, txtApiPassword.Text, (Providers)cbxIntegrator.SelectedItem);
                 NotificationManager.Instance.Notify("Kullanıcı oluşturuldu.", "", 5, NotificationStatus.Success);
+                txtApiPassword.Text = string.Empty;
+                txtApiUsername.Text = string.Empty;
+                cbxIntegrator.SelectedItem = null;
             }
             catch (Exception ex)
             {
@@ -170,9 +173,6 @@ namespace LanveRia.Views
             finally
             {
                 viewModel.IsBusy = false;
-                txtApiPassword.Text = string.Empty;
-                txtApiUsername.Text = string.Empty;
-                cbxIntegrator.SelectedItem = null;
             }
         }
 
