@@ -1,4 +1,5 @@
 using ClosedXML.Excel;
+using LanveRia.Core.CalvizaControllers;
 using LanveRia.Entities;
 using LanveRia.Entities.Extensions;
 using LanveRia.Entities.HYEntities;
@@ -9,6 +10,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Text;
 using System.Threading.Tasks;
 using UglyToad.PdfPig;
 using Xunit;
@@ -79,6 +81,10 @@ namespace LanveRia.Tests
             Assert.Equal(list.Select(x => x.InvoiceNumber), bulk.GetPages().Select(p => list.Single(x => p.Text.Contains(x.InvoiceNumber)).InvoiceNumber));
             Assert.Contains("Başkent Market A.Ş.", bulk.GetPage(1).Text);
             Assert.Contains("Zeytinyağı 1 L", bulk.GetPage(1).Text);
+
+            // The downloads asked for zipped invoices; the preview that follows them is sent plain.
+            var preview = await new IziInvoiceController(Stub.Calviza()).GetPreInvoice("HTML", list[0].ETTN, "OUT");
+            Assert.StartsWith("<", Encoding.UTF8.GetString(preview.GetInvoiceWithTypeResponse.INVOICE[0].CONTENT));
         }
 
         [Fact]

@@ -107,7 +107,7 @@ namespace LanveRia.Tests
         [Theory]
         [InlineData(Providers.Calviza, "şifre hatalı")]
         [InlineData(Providers.Uyumsoft, "şifre hatalı")]
-        [InlineData(Providers.Mysoft, "Yetkisiz erişim")]
+        [InlineData(Providers.Mysoft, "MySoft'a giriş yapılamadı")]
         public async Task WrongPasswordFailsTheListing(Providers provider, string message)
         {
             var ex = await Assert.ThrowsAnyAsync<Exception>(() => Stub.MainPage().GetHeaders(Stub.User(Stub.Account(provider, "yanlış")), false));

@@ -36,7 +36,7 @@ namespace LanveRia.Core
                 }
             }
             
-            HttpClient httpClient = new HttpClient();
+            using HttpClient httpClient = new HttpClient();
             HttpResponseMessage httpResponseMessage = await httpClient.SendAsync(request);
 
             // The body is read whatever the status code, so callers must detect error payloads
@@ -74,12 +74,10 @@ namespace LanveRia.Core
                 }
                 else if (headerName == "application/json")
                 {
-                    // This content carries the default text/plain media type, not
-                    // application/json.
-                    request.Content = new StringContent(JsonConvert.SerializeObject(input));
+                    request.Content = new StringContent(JsonConvert.SerializeObject(input), Encoding.UTF8, headerName);
                 }
                 
-                HttpClient httpClient = new HttpClient();
+                using HttpClient httpClient = new HttpClient();
                 HttpResponseMessage httpResponseMessage = await httpClient.SendAsync(request);
                 string senderResult = await httpResponseMessage.Content.ReadAsStringAsync();
                 

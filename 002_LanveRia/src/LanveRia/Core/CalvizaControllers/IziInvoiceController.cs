@@ -34,9 +34,11 @@ namespace LanveRia.Core.CalvizaControllers
                     _requestHeader.HOSTNAME = IziAuthController.GetRequestHeader.HOSTNAME;
                     _requestHeader.ACTION_DATESpecified = IziAuthController.GetRequestHeader.ACTION_DATESpecified;
                     _requestHeader.REASON = IziAuthController.GetRequestHeader.REASON;
-                    _requestHeader.COMPRESSED = IziAuthController.GetRequestHeader.COMPRESSED;
                 }
 
+                // Compression is reset on every access, so only the request that asks for it gets
+                // compressed data.
+                _requestHeader.COMPRESSED = IziAuthController.GetRequestHeader.COMPRESSED;
                 _requestHeader.SESSION_ID = IziAuthController.GetRequestHeader.SESSION_ID;
                 _requestHeader.CLIENT_TXN_ID = Guid.NewGuid().ToString();
                 _requestHeader.ACTION_DATE = DateTime.Now;
@@ -84,8 +86,8 @@ namespace LanveRia.Core.CalvizaControllers
                         READ_INCLUDEDSpecified = true
                     }
                 };
-                // Sets compression on the shared static header, so every later request from this
-                // controller also asks for compressed data.
+                // Sets compression on the shared static header for this request only; the next
+                // GetRequestHeader resets it.
                 request.REQUEST_HEADER.COMPRESSED = "Y";
 
                 return await cli.GetInvoiceAsync(request);

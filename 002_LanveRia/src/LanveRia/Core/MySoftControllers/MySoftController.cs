@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace LanveRia.Core.MySoftControllers
 {
@@ -47,11 +48,10 @@ namespace LanveRia.Core.MySoftControllers
             var loginRequest = new LoginRequestDto() { username = username, password = password };
             var response = await PostUrlEncoded<LoginResponseDto>(loginRequest, "/oauth/token");
 
-            // A failed login returns quietly and leaves no Authorization header, so the next call
-            // tries to log in again and the request itself goes out unauthenticated.
+            // A failed login stops the call that needed it; no request goes out unauthenticated.
             if (string.IsNullOrWhiteSpace(response?.access_token))
             {
-                return;
+                throw new Exception("MySoft'a giriş yapılamadı. Kullanıcı adı ve şifrenizi kontrol ediniz.");
             }
 
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(response.token_type, response.access_token);
@@ -184,11 +184,11 @@ namespace LanveRia.Core.MySoftControllers
         [JsonIgnore]
         public DateTime LastDate { get; set; }
         /// <summary>
-        /// Formatted with the current culture's calendar and no time zone, so 2024-03-05 14:30 is
+        /// Formatted with the invariant culture's calendar and no time zone, so 2024-03-05 14:30 is
         /// sent as "2024-03-05 14:30:00" in local time.
         /// </summary>
-        public string startDate { get => FirstDate.ToString("yyyy-MM-dd HH:mm:ss"); }
-        public string endDate { get => LastDate.ToString("yyyy-MM-dd HH:mm:ss"); }
+        public string startDate { get => FirstDate.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture); }
+        public string endDate { get => LastDate.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture); }
         public string pkAlias { get; set; } = null;
         public bool isUseDocDate { get; set; } = false;
         /// <summary>

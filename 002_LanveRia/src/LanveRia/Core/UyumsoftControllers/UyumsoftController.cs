@@ -63,8 +63,8 @@ namespace LanveRia.Core.UyumsoftControllers
         }
         
         /// <summary>
-        /// Requests 500 items a page until a page returns fewer, none, or the call fails; offset is
-        /// not used.
+        /// Requests 500 items a page until a page returns fewer or none; a failed call throws with
+        /// the service's message. Offset is not used.
         /// </summary>
         public async Task<List<InboxInvoiceListItem>> GetInInvoiceHeaders(DateTime firstDate, DateTime lastDate, int offset = 0)
         {
@@ -90,11 +90,11 @@ namespace LanveRia.Core.UyumsoftControllers
                     index++;
                 }
                 
-                // A failed call stops paging but keeps items already gathered, so the caller may
-                // receive a partial list.
+                // A failed call stops paging with the service's message, so the caller never takes a
+                // partial list for the whole one.
                 if (result.IsSucceded == false)
                 {
-                    break;
+                    throw new Exception(result.Message);
                 }
                 
                 if (result.Value.Items == null || result.Value.Items.Length == 0)
@@ -107,8 +107,8 @@ namespace LanveRia.Core.UyumsoftControllers
         }
         
         /// <summary>
-        /// Same paging as the inbox, at 1000 per page; only a short page or a failed call ends the
-        /// loop.
+        /// Same paging as the inbox, at 1000 per page; a short page ends the loop and a failed call
+        /// throws.
         /// </summary>
         public async Task<List<OutboxInvoiceListItem>> GetOutInvoiceHeaders(DateTime firstDate, DateTime lastDate, int offset = 0)
         {
@@ -134,7 +134,7 @@ namespace LanveRia.Core.UyumsoftControllers
                 
                 if (result.IsSucceded == false)
                 {
-                    break;
+                    throw new Exception(result.Message);
                 }
             } while (result.Value.Items?.Length == 1000);
 
