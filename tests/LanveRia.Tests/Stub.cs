@@ -6,6 +6,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using Xunit;
 
@@ -33,6 +34,15 @@ namespace LanveRia.Tests
             ftp.BeginErrorReadLine();
             AppDomain.CurrentDomain.ProcessExit += (s, e) => ftp.Kill();
             for (var i = 0; i < 50 && !FtpIsUp(); i++) Thread.Sleep(100);
+        }
+
+        /// <summary>
+        /// Runs as the test assembly loads, so the static constructor above has started the
+        /// stand-ins and set the data folder before any test, whichever runs first.
+        /// </summary>
+        [ModuleInitializer]
+        internal static void Start()
+        {
         }
 
         private static bool FtpIsUp()
