@@ -50,7 +50,7 @@ public class EmbeddedAssembly
                 var bb = File.ReadAllBytes(tempFile);
                 var fileHash2 = BitConverter.ToString(sha1.ComputeHash(bb)).Replace("-", string.Empty);
 
-                fileOk = fileHash == fileHash2 ? true : false;
+                fileOk = fileHash == fileHash2;
             }
             else
             {

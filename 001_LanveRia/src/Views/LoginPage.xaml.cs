@@ -142,19 +142,19 @@ public partial class LoginPage : Window
 
     private void tilt(Control control)
     {
-        int animatonDelay = 75;
+        int animationDelay = 75;
 
         Dispatcher.Invoke(() =>
         {
             var trans = new TranslateTransform();
             control.RenderTransform = trans;
-            var shakeAnim0 = new DoubleAnimation(0, 25, TimeSpan.FromMilliseconds(animatonDelay));
+            var shakeAnim0 = new DoubleAnimation(0, 25, TimeSpan.FromMilliseconds(animationDelay));
             shakeAnim0.Completed += (s, e) =>
             {
-                var shakeAnim1 = new DoubleAnimation(25, -25, TimeSpan.FromMilliseconds(animatonDelay * 2));
+                var shakeAnim1 = new DoubleAnimation(25, -25, TimeSpan.FromMilliseconds(animationDelay * 2));
                 shakeAnim1.Completed += (s1, e1) =>
                 {
-                    var shakeAnim2 = new DoubleAnimation(-25, 0, TimeSpan.FromMilliseconds(animatonDelay));
+                    var shakeAnim2 = new DoubleAnimation(-25, 0, TimeSpan.FromMilliseconds(animationDelay));
                     trans.BeginAnimation(TranslateTransform.XProperty, shakeAnim2);
                 };
                 trans.BeginAnimation(TranslateTransform.XProperty, shakeAnim1);

@@ -344,10 +344,10 @@ namespace LanveRia.Views
                                     dateTimeEnd.DateTime.Value.ToString("yyyy-MM-dd") + ".xlsx";
                         if (list.Any(x => x.EnumStatus == InvoiceStatus.Waiting))
                         {
-                            var bar = MessageBox.Show(this,
+                            var confirmation = MessageBox.Show(this,
                                 $"Durumu belli olmayan {list.Count(x => x.EnumStatus == InvoiceStatus.Waiting)} adet fatura da raporunuza dahil edilecektir. Devam etmek istiyor musunuz?",
                                 "DİKKAT", MessageBoxButton.YesNo, MessageBoxImage.Warning);
-                            if (bar != MessageBoxResult.Yes)
+                            if (confirmation != MessageBoxResult.Yes)
                                 return;
                         }
                         // Rows in Error, NotFound or NotInteractable status are always left out of
@@ -366,25 +366,25 @@ namespace LanveRia.Views
                         // confirmation cancels the whole export with no files written.
                         if (list.Any(x => x.EnumStatus == InvoiceStatus.Waiting))
                         {
-                            var mb = MessageBox.Show(
+                            var includeWaiting = MessageBox.Show(
                             this, "Durumu belli olmayan faturalar çıktınıza dahil edilsin mi?",
                             "DİKKAT", MessageBoxButton.YesNo, MessageBoxImage.Warning);
-                            if (mb != MessageBoxResult.Yes)
+                            if (includeWaiting != MessageBoxResult.Yes)
                             {
-                                var bar = MessageBox.Show(this,
+                                var confirmation = MessageBox.Show(this,
                                       $"Durumu belli olmayan {list.Count(x => x.EnumStatus == InvoiceStatus.Waiting)} adet fatura raporunuza dahil edilmeyecektir. Devam etmek istiyor musunuz?",
                                       "DİKKAT", MessageBoxButton.YesNo, MessageBoxImage.Warning);
-                                if (bar == MessageBoxResult.Yes)
+                                if (confirmation == MessageBoxResult.Yes)
                                     list.RemoveAll(x => x.EnumStatus == InvoiceStatus.Waiting);
                                 else
                                     return;
                             }
                             else
                             {
-                                var bar = MessageBox.Show(this,
+                                var confirmation = MessageBox.Show(this,
                                        $"Durumu belli olmayan {list.Count(x => x.EnumStatus == InvoiceStatus.Waiting)} adet fatura raporunuza dahil edilecektir. Devam etmek istiyor musunuz?",
                                        "DİKKAT", MessageBoxButton.YesNo, MessageBoxImage.Warning);
-                                if (bar != MessageBoxResult.Yes)
+                                if (confirmation != MessageBoxResult.Yes)
                                     return;
                             }
                         }

@@ -69,8 +69,8 @@ namespace LanveRia.Core
 
                 if (headerName == "application/x-www-form-urlencoded")
                 {
-                    var dictonary = ToDictionary<string>(input);
-                    request.Content = new FormUrlEncodedContent(dictonary);
+                    var dictionary = ToDictionary<string>(input);
+                    request.Content = new FormUrlEncodedContent(dictionary);
                 }
                 else if (headerName == "application/json")
                 {

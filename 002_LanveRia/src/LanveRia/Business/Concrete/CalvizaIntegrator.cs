@@ -46,7 +46,7 @@ namespace LanveRia.Business.Concrete
 
             if (isOut)
             {
-                var archives = (await new IziArchiveController(integratorInfo).GetArchviceOnlyHeaders(isOut, firstDate, lastDate)).GetEArchiveInvoiceListResponse.INVOICE ?? [];
+                var archives = (await new IziArchiveController(integratorInfo).GetArchiveOnlyHeaders(isOut, firstDate, lastDate)).GetEArchiveInvoiceListResponse.INVOICE ?? [];
                 headers.AddRange(archives.Select(x => ToHeaderModel(isOut, x.ID, x.UUID, null, x.HEADER.CUSTOMER, x.HEADER.RECEIVER, x.HEADER.ISSUE_DATE,
                     x.HEADER.TAX_EXCLUSIVE_AMOUNT?.Value ?? 0, x.HEADER.PAYABLE_AMOUNT?.Value ?? 0, x.HEADER.PAYABLE_AMOUNT?.currencyID, x.HEADER.STATUS, x.HEADER.STATUS_DESCRIPTION, true)));
             }
@@ -98,7 +98,7 @@ namespace LanveRia.Business.Concrete
             await Login();
             if (invoice.IsEArchive)
             {
-                var archive = await new IziArchiveController(integratorInfo).GetArchviceWithUUID(invoice.ETTN, invoice.InvoiceNumber);
+                var archive = await new IziArchiveController(integratorInfo).GetArchiveWithUUID(invoice.ETTN, invoice.InvoiceNumber);
                 return BusinessCommon.Unzip(archive.ArchiveInvoiceReadResponse.INVOICE.First().CONTENT);
             }
             var response = await new IziInvoiceController(integratorInfo).GetCompressedEInvoiceWithUUID(invoice.IsOut, invoice.ETTN, invoice.InvoiceNumber);

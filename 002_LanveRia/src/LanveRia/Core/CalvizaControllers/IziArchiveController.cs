@@ -58,7 +58,7 @@ namespace LanveRia.Core.CalvizaControllers
         /// <summary>
         /// Always reads the outgoing direction in XML form; ID is not sent.
         /// </summary>
-        public async Task<ReadFromArchiveResponse> GetArchviceWithUUID(string UUID, string ID)
+        public async Task<ReadFromArchiveResponse> GetArchiveWithUUID(string UUID, string ID)
         {
             try
             {
@@ -83,7 +83,7 @@ namespace LanveRia.Core.CalvizaControllers
         /// <summary>
         /// isOut is not used; only the date range and header-only flag are sent.
         /// </summary>
-        public async Task<GetEArchiveInvoiceListResponse1> GetArchviceOnlyHeaders(bool isOut, DateTime firstDate, DateTime lastDate)
+        public async Task<GetEArchiveInvoiceListResponse1> GetArchiveOnlyHeaders(bool isOut, DateTime firstDate, DateTime lastDate)
         {
             var request = new GetEArchiveInvoiceListRequest();
             request.REQUEST_HEADER = GetRequestHeader;

@@ -36,8 +36,8 @@ namespace LanveRia.Core.UyumsoftControllers
                     binding.ReceiveTimeout = TimeSpan.FromMinutes(20);
                     binding.SendTimeout = TimeSpan.FromMinutes(20);
                     binding.MaxBufferSize = int.MaxValue;
-                    binding.MaxBufferPoolSize = 2147483647;
-                    binding.MaxReceivedMessageSize = 2147483647;
+                    binding.MaxBufferPoolSize = int.MaxValue;
+                    binding.MaxReceivedMessageSize = int.MaxValue;
                     // Size limits are raised to their maximum so large pages and document payloads
                     // are not rejected by WCF quotas.
                     binding.ReaderQuotas = XmlDictionaryReaderQuotas.Max;
